@@ -1,0 +1,20 @@
+using Windows.ApplicationModel;
+using Windows.ApplicationModel.Activation;
+using Windows.Foundation;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Navigation;
+
+namespace OkraShellSample
+{
+    public static class Program
+    {
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 4.0.0.0")]
+        private static void Main(string[] args)
+        {
+            // The callback runs once the XAML runtime is ready, and the App instance it creates
+            // becomes the running application.
+            global::Windows.UI.Xaml.Application.Start((p) => new App());
+        }
+    }
+}
