@@ -1,3 +1,6 @@
+using Okra;
+using Okra.Navigation;
+using System.Composition.Hosting;
 using Windows.ApplicationModel;
 using Windows.ApplicationModel.Activation;
 using Windows.Foundation;
@@ -15,6 +18,21 @@ namespace OkraShellSample
             // The callback runs once the XAML runtime is ready, and the App instance it creates
             // becomes the running application.
             global::Windows.UI.Xaml.Application.Start((p) => new App());
+        }
+    }
+
+    /// <summary>
+    /// The application: it composes the program's parts and shows Home once it is launched.
+    /// </summary>
+    sealed partial class App : OkraApplication
+    {
+        protected override void OnLaunched(LaunchActivatedEventArgs args)
+        {
+            CompositionHost container = new ContainerConfiguration()
+                .WithAssembly(typeof(App).Assembly)
+                .CreateContainer();
+
+            container.GetExport<INavigationManager>().NavigateTo("Home");
         }
     }
 }

@@ -1,3 +1,33 @@
+namespace OkraShellSample
+{
+    partial class App : global::Windows.UI.Xaml.Markup.IXamlMetadataProvider
+    {
+        private global::OkraShellSample.OkraShellSample_XamlTypeInfo.XamlTypeInfoProvider _provider;
+
+        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(global::System.Type type)
+        {
+            return Provider.GetXamlTypeByType(type);
+        }
+
+        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(string fullName)
+        {
+            return Provider.GetXamlTypeByName(fullName);
+        }
+
+        private global::OkraShellSample.OkraShellSample_XamlTypeInfo.XamlTypeInfoProvider Provider
+        {
+            get
+            {
+                if (_provider == null)
+                {
+                    _provider = new global::OkraShellSample.OkraShellSample_XamlTypeInfo.XamlTypeInfoProvider();
+                }
+                return _provider;
+            }
+        }
+    }
+}
+
 namespace OkraShellSample.OkraShellSample_XamlTypeInfo
 {
     using System;
@@ -220,5 +250,69 @@ namespace OkraShellSample.OkraShellSample_XamlTypeInfo
             }
             return null;
         }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCode()]
+    internal class XamlSystemBaseType : global::Windows.UI.Xaml.Markup.IXamlType
+    {
+        private string _fullName;
+        private global::System.Type _underlyingType;
+
+        public XamlSystemBaseType(string fullName, global::System.Type underlyingType)
+        {
+            _fullName = fullName;
+            _underlyingType = underlyingType;
+        }
+
+        public string FullName { get { return _fullName; } }
+
+        public global::System.Type UnderlyingType { get { return _underlyingType; } }
+
+        // The framework itself makes and describes its system types, never through the app.
+        public virtual global::Windows.UI.Xaml.Markup.IXamlType BaseType { get { return null; } }
+
+        public virtual object ActivateInstance() { throw new global::System.NotSupportedException(); }
+
+        public virtual global::Windows.UI.Xaml.Markup.IXamlMember GetMember(string name) { return null; }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCode()]
+    internal class XamlUserType : global::OkraShellSample.OkraShellSample_XamlTypeInfo.XamlSystemBaseType
+    {
+        private global::OkraShellSample.OkraShellSample_XamlTypeInfo.XamlTypeInfoProvider _provider;
+        private global::Windows.UI.Xaml.Markup.IXamlType _baseType;
+        private global::OkraShellSample.OkraShellSample_XamlTypeInfo.Activator _activator;
+
+        public XamlUserType(global::OkraShellSample.OkraShellSample_XamlTypeInfo.XamlTypeInfoProvider provider, string fullName, global::System.Type fullType, global::Windows.UI.Xaml.Markup.IXamlType baseType)
+            : base(fullName, fullType)
+        {
+            _provider = provider;
+            _baseType = baseType;
+        }
+
+        public override global::Windows.UI.Xaml.Markup.IXamlType BaseType { get { return _baseType; } }
+
+        public global::OkraShellSample.OkraShellSample_XamlTypeInfo.Activator Activator
+        {
+            get { return _activator; }
+            set { _activator = value; }
+        }
+
+        public override object ActivateInstance()
+        {
+            return _activator();
+        }
+
+        public override global::Windows.UI.Xaml.Markup.IXamlMember GetMember(string name)
+        {
+            return _provider.GetMemberByLongName(FullName + "." + name);
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCode()]
+    internal class XamlMember : global::Windows.UI.Xaml.Markup.IXamlMember
+    {
     }
 }

@@ -1,0 +1,8 @@
+using Windows.UI.Xaml.Controls;
+
+namespace OkraShellSample.Common
+{
+    public class LayoutAwarePage : Page
+    {
+    }
+}
