@@ -251,6 +251,7 @@ namespace OkraShellSample.OkraShellSample_XamlTypeInfo
             return null;
         }
     }
+
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCode()]
     internal class XamlSystemBaseType : global::Windows.UI.Xaml.Markup.IXamlType
